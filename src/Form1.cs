@@ -201,7 +201,7 @@ namespace 汉江的IP自由换
                 for (int i = 0; i < ds.Tables["IpInformation"].Rows.Count; i++)
                 {
                     if (uc_ip.Text ==
-                           ds.Tables["IpInformation"].Rows[i][0].ToString())
+                           ds.Tables["IpInformation"].Rows[i][1].ToString())
                     {
                         bl = false;
                         MessageBox.Show("信息重复，已经有此记录!!", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -1,0 +1,48 @@
+using System.Diagnostics;
+
+namespace 汉江的IP自由换.ClassFile
+{
+    /// <summary>
+    /// 用netsh切换本机网卡（Class_Operation.Adapter()）的IP
+    /// </summary>
+    public class IPProvide
+    {
+        /// <summary>
+        /// 设置IP地址、掩码、网关、DNS（IP可以为多个，掩码与IP一一对应）
+        /// </summary>
+        public static void SetIPAddress(string[] ip, string[] submask, string[] getway, string[] dns)
+        {
+            string name = " name=\"" + Class_Operation.Adapter().Name + "\"";
+            Netsh("interface ip set address" + name + " source=static addr=" + ip[0] + " mask=" + submask[0] + " gateway=" + (getway[0] == "" ? "none" : getway[0]) + " gwmetric=1");
+            for (int i = 1; i < ip.Length; i++)
+            {
+                Netsh("interface ip add address" + name + " addr=" + ip[i] + " mask=" + submask[i]);
+            }
+            Netsh("interface ip set dnsservers" + name + " source=static addr=" + (dns[0] == "" ? "none" : dns[0]) + " register=primary");
+            int index = 2;
+            for (int i = 1; i < dns.Length; i++)
+            {
+                if (dns[i] != "")
+                {
+                    Netsh("interface ip add dnsservers" + name + " addr=" + dns[i] + " index=" + index++);
+                }
+            }
+        }
+        /// <summary>
+        /// 启用DHCP（自动获取IP和DNS）
+        /// </summary>
+        public static void EnableDHCP()
+        {
+            string name = " name=\"" + Class_Operation.Adapter().Name + "\"";
+            Netsh("interface ip set address" + name + " source=dhcp");
+            Netsh("interface ip set dnsservers" + name + " source=dhcp");
+        }
+        static void Netsh(string arguments)
+        {
+            ProcessStartInfo info = new ProcessStartInfo("netsh", arguments);
+            info.CreateNoWindow = true;
+            info.UseShellExecute = false;
+            Process.Start(info).WaitForExit();
+        }
+    }
+}
