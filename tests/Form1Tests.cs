@@ -69,10 +69,12 @@ public class Form1Tests : IDisposable
         Application.DoEvents();
     }
 
-    static void Type(TextBox box, string keys)
+    //按键送到有焦点的格子，如同打字
+    static void Type(Control field, string keys)
     {
         foreach (char key in keys)
         {
+            TextBox box = field.Controls.OfType<TextBox>().Single(b => b.Focused);
             Message m = Message.Create(box.Handle, 0x0102, (IntPtr)key, IntPtr.Zero); //WM_CHAR
             typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { m });
         }
@@ -229,10 +231,9 @@ public class Form1Tests : IDisposable
         uc_ip_control field = Get<uc_ip_control>("uc_ip");
         field.Text = "";
         Assert.Equal("", field.Text);
-        TextBox[] boxes = field.Controls.OfType<TextBox>().ToArray();
-        Type(boxes[0], "1a9");
-        Type(boxes[1], "300");
-        Assert.Equal(new[] { "19", "255" }, new[] { boxes[0].Text, boxes[1].Text });
+        field.Controls.OfType<TextBox>().First().Focus();
+        Type(field, "3x00.0.1135"); //字母不留，300成255，输满三位跳格，刚跳过来时的点不跳
+        Assert.Equal("255.0.113.5", field.Text);
         field.Text = "203.0.113.5";
         Assert.Equal("203.0.113.5", field.Text);
     }

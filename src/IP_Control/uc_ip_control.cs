@@ -49,13 +49,17 @@ namespace 汉江的IP自由换.IP_Control
                 }
             }
         }
-        //只能输入数字，输入点跳到下一格
+        //只能输入数字，本格输入过数字后输入点跳到下一格（刚跳过来时的点不再跳）
         void box_KeyPress(object sender, KeyPressEventArgs e)
         {
+            TextBox box = (TextBox)sender;
             if (e.KeyChar == '.')
             {
                 e.Handled = true;
-                NextBox((TextBox)sender);
+                if (box.SelectionLength < box.TextLength)
+                {
+                    NextBox(box);
+                }
             }
             else if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
             {
