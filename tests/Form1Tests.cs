@@ -94,18 +94,19 @@ public class Form1Tests : IDisposable
         Raise("OnMouseClick", row, new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0));
     }
 
+    static readonly string[] FieldNames = { "uc_ip", "uc_mask", "uc_gateway", "uc_dns1", "uc_dns2", "uc_dns3" };
+
     string[] Fields()
     {
-        return new[] { "uc_ip", "uc_mask", "uc_gateway", "uc_dns1", "uc_dns2", "uc_dns3" }.Select(f => Get<Control>(f).Text).ToArray();
+        return FieldNames.Select(f => Get<Control>(f).Text).ToArray();
     }
 
     void Fill(string name, params string[] values)
     {
         Get<TextBox>("ttx_name").Text = name;
-        string[] fields = { "uc_ip", "uc_mask", "uc_gateway", "uc_dns1", "uc_dns2", "uc_dns3" };
-        for (int i = 0; i < fields.Length; i++)
+        for (int i = 0; i < FieldNames.Length; i++)
         {
-            Get<Control>(fields[i]).Text = i < values.Length ? values[i] : "";
+            Get<Control>(FieldNames[i]).Text = i < values.Length ? values[i] : "";
         }
     }
 

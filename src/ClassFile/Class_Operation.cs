@@ -9,7 +9,7 @@ namespace 汉江的IP自由换.ClassFile
     /// <summary>
     /// 读取本机网卡信息，写入第一条IP配置记录
     /// </summary>
-    public class Class_Operation
+    public static class Class_Operation
     {
         /// <summary>
         /// 本机网卡：第一个已连接且不是回环的网卡（IPProvide切换的也是它）

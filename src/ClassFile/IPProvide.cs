@@ -5,7 +5,7 @@ namespace 汉江的IP自由换.ClassFile
     /// <summary>
     /// 用netsh切换本机网卡（Class_Operation.Adapter()）的IP
     /// </summary>
-    public class IPProvide
+    public static class IPProvide
     {
         /// <summary>
         /// 设置IP地址、掩码、网关、DNS（IP可以为多个，掩码与IP一一对应）
