@@ -121,6 +121,7 @@ namespace 汉江的IP自由换
                         if (MouseClick_SelectName== ds.Tables["IpInformation"].Rows[i][0].ToString())
                         {
                             ds.Tables["IpInformation"].Rows[i].Delete();//删除
+                            MouseClick_SelectName = "";//删掉的方案不再是选择的方案，切换前须重新单击
                             ds.WriteXml(Class_Parameter.xml_path); //保存到xml文件中
                             MessageBox.Show("删除记录完成！！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             break;

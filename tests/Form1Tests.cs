@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -117,6 +118,22 @@ public class Form1Tests : IDisposable
 
     static readonly string[] Adapter = { "198.51.100.10", "255.255.255.0", "198.51.100.1", "198.51.100.53", "", "" };
 
+    //插上或拔掉网线（eth0 停用、启用），等到网卡状态跟上
+    static void Link(string state)
+    {
+        Process.Start("ip", "link set eth0 " + state).WaitForExit();
+        while (File.ReadAllText("/sys/class/net/eth0/operstate").Trim() != state)
+        {
+            System.Threading.Thread.Sleep(50);
+        }
+    }
+
+    //把网卡设回 with-adapter 给的样子
+    static void Restore()
+    {
+        IPProvide.SetIPAddress(new[] { Adapter[0] }, new[] { Adapter[1] }, new[] { Adapter[2] }, new[] { Adapter[3], "", "" });
+    }
+
     [Fact]
     public void Start_lists_the_configurations_of_the_file()
     {
@@ -183,7 +200,7 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void Delete_removes_the_clicked_row_and_nothing_without_a_click()
+    public void Delete_removes_the_clicked_row_and_nothing_without_a_click_and_change_then_waits_for_a_click()
     {
         Show(Record("家里", "198.51.100.20") + Record("公司", "203.0.113.20"));
         Click("btn_set");
@@ -195,6 +212,10 @@ public class Form1Tests : IDisposable
         Assert.Equal("删除记录完成！！", messages.Last());
         Assert.Equal(new[] { "公司" }, SavedNames());
         Assert.Equal(1, Grid.Rows.Count);
+        ClickRow(0);
+        Click("btn_delete");
+        Assert.Empty(SavedNames());
+        Click("btn_change"); //删掉的方案不再切换，表空了也不出错
     }
 
     [Fact]
@@ -220,7 +241,29 @@ public class Form1Tests : IDisposable
         }
         finally
         {
-            IPProvide.SetIPAddress(new[] { Adapter[0] }, new[] { Adapter[1] }, new[] { Adapter[2] }, new[] { Adapter[3], "", "" });
+            Restore();
+        }
+    }
+
+    [Fact]
+    public void Without_a_connected_adapter_set_and_read_ip_give_empty_fields_and_change_does_nothing()
+    {
+        Show(Record("公司", "203.0.113.20"));
+        Link("down");
+        try
+        {
+            Click("btn_set");
+            Assert.Equal(new[] { "", "", "", "", "", "" }, Fields());
+            Fill("", "198.51.100.20");
+            Click("btn_read_ip");
+            Assert.Equal(new[] { "", "", "", "", "", "" }, Fields());
+            ClickRow(0);
+            Click("btn_change");
+        }
+        finally
+        {
+            Link("up");
+            Restore();
         }
     }
 

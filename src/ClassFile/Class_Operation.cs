@@ -12,18 +12,18 @@ namespace 汉江的IP自由换.ClassFile
     public static class Class_Operation
     {
         /// <summary>
-        /// 本机网卡：第一个已连接且不是回环的网卡（IPProvide切换的也是它）
+        /// 本机网卡：第一个已连接且不是回环的网卡（IPProvide切换的也是它），没有时为null
         /// </summary>
         public static NetworkInterface Adapter()
         {
-            return NetworkInterface.GetAllNetworkInterfaces().First(n => n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
+            return NetworkInterface.GetAllNetworkInterfaces().FirstOrDefault(n => n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
         }
         /// <summary>
         /// 读取网卡信息：自动获取时local_ip为"Auto"
         /// </summary>
         public static void ShowNetworkAdapterInfo()
         {
-            if (Adapter().GetIPProperties().GetIPv4Properties().IsDhcpEnabled)
+            if (Adapter()?.GetIPProperties().GetIPv4Properties().IsDhcpEnabled == true)
             {
                 Class_Parameter.local_ip = "Auto";
             }
@@ -33,16 +33,16 @@ namespace 汉江的IP自由换.ClassFile
             }
         }
         /// <summary>
-        /// 读取当前IP、掩码、网关、DNS，没有的为""
+        /// 读取当前IP、掩码、网关、DNS，没有的（或没有网卡时）为""
         /// </summary>
         public static void ShowLocalStaticIpAddress()
         {
-            IPInterfaceProperties properties = Adapter().GetIPProperties();
-            UnicastIPAddressInformation ip = properties.UnicastAddresses.FirstOrDefault(a => IPv4(a.Address));
-            string[] dns = properties.DnsAddresses.Where(IPv4).Select(a => a.ToString()).Concat(new string[] { "", "", "" }).ToArray();
+            IPInterfaceProperties properties = Adapter()?.GetIPProperties();
+            UnicastIPAddressInformation ip = properties?.UnicastAddresses.FirstOrDefault(a => IPv4(a.Address));
+            string[] dns = (properties?.DnsAddresses.Where(IPv4).Select(a => a.ToString()) ?? new string[0]).Concat(new string[] { "", "", "" }).ToArray();
             Class_Parameter.local_ip = ip == null ? "" : ip.Address.ToString();
             Class_Parameter.local_mask = ip == null ? "" : ip.IPv4Mask.ToString();
-            Class_Parameter.local_gateway = properties.GatewayAddresses.Select(g => g.Address).Where(IPv4).Select(a => a.ToString()).FirstOrDefault() ?? "";
+            Class_Parameter.local_gateway = properties?.GatewayAddresses.Select(g => g.Address).Where(IPv4).Select(a => a.ToString()).FirstOrDefault() ?? "";
             Class_Parameter.local_dns1 = dns[0];
             Class_Parameter.local_dns2 = dns[1];
             Class_Parameter.local_dns3 = dns[2];

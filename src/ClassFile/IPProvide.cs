@@ -3,7 +3,7 @@ using System.Diagnostics;
 namespace 汉江的IP自由换.ClassFile
 {
     /// <summary>
-    /// 用netsh切换本机网卡（Class_Operation.Adapter()）的IP
+    /// 用netsh切换本机网卡（Class_Operation.Adapter()）的IP，没有网卡时不做
     /// </summary>
     public static class IPProvide
     {
@@ -12,6 +12,10 @@ namespace 汉江的IP自由换.ClassFile
         /// </summary>
         public static void SetIPAddress(string[] ip, string[] submask, string[] getway, string[] dns)
         {
+            if (Class_Operation.Adapter() == null)
+            {
+                return; //没有已连接的网卡，无可切换
+            }
             string name = " name=\"" + Class_Operation.Adapter().Name + "\"";
             Netsh("interface ip set address" + name + " source=static addr=" + ip[0] + " mask=" + submask[0] + " gateway=" + (getway[0] == "" ? "none" : getway[0]) + " gwmetric=1");
             for (int i = 1; i < ip.Length; i++)
@@ -33,6 +37,10 @@ namespace 汉江的IP自由换.ClassFile
         /// </summary>
         public static void EnableDHCP()
         {
+            if (Class_Operation.Adapter() == null)
+            {
+                return; //没有已连接的网卡，无可切换
+            }
             string name = " name=\"" + Class_Operation.Adapter().Name + "\"";
             Netsh("interface ip set address" + name + " source=dhcp");
             Netsh("interface ip set dnsservers" + name + " source=dhcp");
@@ -42,7 +50,10 @@ namespace 汉江的IP自由换.ClassFile
             ProcessStartInfo info = new ProcessStartInfo("netsh", arguments);
             info.CreateNoWindow = true;
             info.UseShellExecute = false;
-            Process.Start(info).WaitForExit();
+            using (Process process = Process.Start(info))
+            {
+                process.WaitForExit();
+            }
         }
     }
 }
