@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using System.Net.NetworkInformation;
 
 namespace 汉江的IP自由换.ClassFile
 {
@@ -12,11 +13,12 @@ namespace 汉江的IP自由换.ClassFile
         /// </summary>
         public static void SetIPAddress(string[] ip, string[] submask, string[] getway, string[] dns)
         {
-            if (Class_Operation.Adapter() == null)
+            NetworkInterface adapter = Class_Operation.Adapter();
+            if (adapter == null)
             {
                 return; //没有已连接的网卡，无可切换
             }
-            string name = " name=\"" + Class_Operation.Adapter().Name + "\"";
+            string name = " name=\"" + adapter.Name + "\"";
             Netsh("interface ip set address" + name + " source=static addr=" + ip[0] + " mask=" + submask[0] + " gateway=" + (getway[0] == "" ? "none" : getway[0]) + " gwmetric=1");
             for (int i = 1; i < ip.Length; i++)
             {
@@ -37,11 +39,12 @@ namespace 汉江的IP自由换.ClassFile
         /// </summary>
         public static void EnableDHCP()
         {
-            if (Class_Operation.Adapter() == null)
+            NetworkInterface adapter = Class_Operation.Adapter();
+            if (adapter == null)
             {
                 return; //没有已连接的网卡，无可切换
             }
-            string name = " name=\"" + Class_Operation.Adapter().Name + "\"";
+            string name = " name=\"" + adapter.Name + "\"";
             Netsh("interface ip set address" + name + " source=dhcp");
             Netsh("interface ip set dnsservers" + name + " source=dhcp");
         }
