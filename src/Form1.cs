@@ -38,18 +38,12 @@ namespace 汉江的IP自由换
                 }
                 else
                 {
-                    string local_ip = Class_Parameter.local_ip;
-                    string local_mask = Class_Parameter.local_mask;
-                    string local_gateway = Class_Parameter.local_gateway;
-                    string local_dns1 = Class_Parameter.local_dns1;
-                    string local_dns2 = Class_Parameter.local_dns2;
-                    string local_dns3 = Class_Parameter.local_dns3;
-                    uc_ip.Text = local_ip;
-                    uc_mask.Text = local_mask;
-                    uc_gateway.Text = local_gateway;
-                    uc_dns1.Text = local_dns1;
-                    uc_dns2.Text = local_dns2;
-                    uc_dns3.Text = local_dns3;
+                    uc_ip.Text = Class_Parameter.local_ip;
+                    uc_mask.Text = Class_Parameter.local_mask;
+                    uc_gateway.Text = Class_Parameter.local_gateway;
+                    uc_dns1.Text = Class_Parameter.local_dns1;
+                    uc_dns2.Text = Class_Parameter.local_dns2;
+                    uc_dns3.Text = Class_Parameter.local_dns3;
                 }
             }
             else
@@ -162,18 +156,12 @@ namespace 汉江的IP自由换
         private void btn_read_ip_Click(object sender, EventArgs e)
         {
             Class_Operation.ShowLocalStaticIpAddress();  //检查当前IP(用于每次有目的的切换IP之前获取本地当前IP地址及掩码、网关、DNS后方便日后切回)
-            string local_ip = Class_Parameter.local_ip;
-            string local_mask = Class_Parameter.local_mask;
-            string local_gateway = Class_Parameter.local_gateway;
-            string local_dns1 = Class_Parameter.local_dns1;
-            string local_dns2 = Class_Parameter.local_dns2;
-            string local_dns3 = Class_Parameter.local_dns3;
-            uc_ip.Text = local_ip;
-            uc_mask.Text = local_mask;
-            uc_gateway.Text = local_gateway;
-            uc_dns1.Text = local_dns1;
-            uc_dns2.Text = local_dns2;
-            uc_dns3.Text = local_dns3;
+            uc_ip.Text = Class_Parameter.local_ip;
+            uc_mask.Text = Class_Parameter.local_mask;
+            uc_gateway.Text = Class_Parameter.local_gateway;
+            uc_dns1.Text = Class_Parameter.local_dns1;
+            uc_dns2.Text = Class_Parameter.local_dns2;
+            uc_dns3.Text = Class_Parameter.local_dns3;
         }
 
         private void btn_cancle_Click(object sender, EventArgs e)
@@ -226,10 +214,7 @@ namespace 汉江的IP自由换
             }
             else
             {
-                string tx_name = ttx_name.Text.Trim();
-                string tx_ip = uc_ip.Text; string tx_mask = uc_mask.Text; string tx_gateway = uc_gateway.Text;
-                string tx_dns1 = uc_dns1.Text; string tx_dns2 = uc_dns2.Text; string tx_dns3 = uc_dns3.Text;
-                Class_Operation.Write_to_Xml(tx_name, tx_ip, tx_mask, tx_gateway, tx_dns1, tx_dns2, tx_dns3);
+                Class_Operation.Write_to_Xml(ttx_name.Text.Trim(), uc_ip.Text, uc_mask.Text, uc_gateway.Text, uc_dns1.Text, uc_dns2.Text, uc_dns3.Text);
                 ReadXml();
             }
         }
