@@ -11,7 +11,7 @@ namespace 汉江的IP自由换.ClassFile
         /// <summary>
         /// 设置IP地址、掩码、网关、DNS（IP可以为多个，掩码与IP一一对应）
         /// </summary>
-        public static void SetIPAddress(string[] ip, string[] submask, string[] getway, string[] dns)
+        public static void SetIPAddress(string[] ip, string[] submask, string[] gateway, string[] dns)
         {
             NetworkInterface adapter = Class_Operation.Adapter();
             if (adapter == null)
@@ -19,7 +19,7 @@ namespace 汉江的IP自由换.ClassFile
                 return; //没有已连接的网卡，无可切换
             }
             string name = " name=\"" + adapter.Name + "\"";
-            Netsh("interface ip set address" + name + " source=static addr=" + ip[0] + " mask=" + submask[0] + " gateway=" + (getway[0] == "" ? "none" : getway[0]) + " gwmetric=1");
+            Netsh("interface ip set address" + name + " source=static addr=" + ip[0] + " mask=" + submask[0] + " gateway=" + (gateway[0] == "" ? "none" : gateway[0]) + " gwmetric=1");
             for (int i = 1; i < ip.Length; i++)
             {
                 Netsh("interface ip add address" + name + " addr=" + ip[i] + " mask=" + submask[i]);
